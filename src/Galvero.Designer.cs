@@ -47,7 +47,12 @@ namespace JalneVik
             this.テンプレート生成連番ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.先頭末尾文字列付加ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.クリアToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonClearFormat = new System.Windows.Forms.ToolStripButton();
             this.menuStrip1.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // richTextBox
@@ -188,12 +193,39 @@ namespace JalneVik
             this.クリアToolStripMenuItem.Text = "クリア";
             this.クリアToolStripMenuItem.Click += new System.EventHandler(this.クリアToolStripMenuItem_Click);
             // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton1,
+            this.toolStripButton4,
+            this.toolStripButtonClearFormat});
+            this.toolStrip1.Name = "toolStrip1";
+            // 
+            // toolStripButton1
+            // 
+            this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Text = "クリア";
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            // 
+            // toolStripButton4
+            // 
+            this.toolStripButton4.Name = "toolStripButton4";
+            this.toolStripButton4.Text = "強調";
+            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
+            // 
+            // toolStripButtonClearFormat
+            // 
+            this.toolStripButtonClearFormat.Name = "toolStripButtonClearFormat";
+            this.toolStripButtonClearFormat.Text = "書式クリア";
+            this.toolStripButtonClearFormat.Click += new System.EventHandler(this.toolStripButtonClearFormat_Click);
+            // 
             // Galvero
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1020, 802);
             this.Controls.Add(this.richTextBox);
+            this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.menuStrip1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.menuStrip1;
@@ -202,6 +234,8 @@ namespace JalneVik
             this.Text = "Galvero　ver0.0.1 α";
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -230,5 +264,9 @@ namespace JalneVik
         private ToolStripMenuItem ReplaceLineUpLowToolStripMenuItem;
         private ToolStripMenuItem ToolStripMenuItemSingle;
         private ToolStripMenuItem クリアToolStripMenuItem;
+        private ToolStrip toolStrip1;
+        private ToolStripButton toolStripButton1;
+        private ToolStripButton toolStripButton4;
+        private ToolStripButton toolStripButtonClearFormat;
     }
 }

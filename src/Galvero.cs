@@ -162,7 +162,7 @@ namespace JalneVik
         {
             foreach (string s in repraceList)
             {
-                richTextBox.Text = StringMng.StringReplace(richTextBox.Text, s, replaceTarget, 1);
+                richTextBox.Text = StringMng.StringReplace(richTextBox.Text, replaceTarget, s, 1);
             }
         }
 
@@ -387,7 +387,9 @@ namespace JalneVik
         private void toolStripButtonClearFormat_Click(object sender, EventArgs e)
         {
             // Writing the plain text back throws away the colours and fonts set in the box.
+            // The box is emptied first, since Mono skips a Text equal to the current one.
             string s = richTextBox.Text;
+            richTextBox.Text = "";
             richTextBox.Text = s;
         }
 
