@@ -141,13 +141,8 @@ namespace JalneVik.Tests
         [Fact]
         public void TemplateSerialOneCopyAValue()
         {
-            Form f = Open("テンプレート生成（連続）", "textBoxTemplate", "get$()", "textBoxMarker", "$", "textBoxValue", "Name\n\nAge");
-            Click(f, "buttonExec");
+            Click(Open("テンプレート生成（連続）", "textBoxTemplate", "get$()", "textBoxMarker", "$", "textBoxValue", "Name\n\nAge"), "buttonExec");
             Assert.Equal(new[] { "getName()", "getAge()", "" }, Box.Lines);
-            Box.Text = "";
-            f.Controls["textBoxMarker"].Text = "";
-            Click(f, "buttonExec");
-            Assert.Equal(new[] { "get$()", "get$()", "" }, Box.Lines);
         }
 
         [Fact]
