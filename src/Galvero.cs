@@ -203,7 +203,9 @@ namespace JalneVik
                     strList.Add(cs);
                     cs = "";
                 } else if (alpaStrList.ToUpper().Contains(c)) {
-                    strList.Add(cs);
+                    if (!string.IsNullOrEmpty(cs)) {
+                        strList.Add(cs);
+                    }
                     cs = "" + c;
                 } else {
                     cs += c;

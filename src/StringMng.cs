@@ -54,9 +54,10 @@ namespace JalneVik {
                     s = s.TrimEnd(' ');
                 }
 
-                // AppendLine also ends the last line with a newline, so the text gains a trailing
-                // line break.
-                sb.AppendLine(s);                       //改行を追加する
+                if (i > 0) {
+                    sb.AppendLine();                    //改行を追加する
+                }
+                sb.Append(s);
             }
             richTextBox.Text = sb.ToString();           //テキストを設定する
         }

@@ -136,6 +136,10 @@ namespace JalneVik.Tests
             Check(f, "checkBoxTail");
             Click(f, "buttonTrim");
             Assert.Equal("x", Box.Lines[0]);
+            Box.Text = " x \n y";
+            Click(f, "buttonTrim");
+            Click(f, "buttonTrim");
+            Assert.Equal(new[] { "x", "y" }, Box.Lines);
         }
 
         [Fact]
@@ -174,6 +178,9 @@ namespace JalneVik.Tests
             Check(f, "checkBoxUnderBarFrom");
             Click(f, "buttonExec");
             Assert.Equal("USER_NAME", Box.Lines[0]);
+            f.Controls["textBoxFrom"].Text = "UserName";
+            Click(f, "buttonExec");
+            Assert.Equal("USER_NAME", Box.Lines[1]);
         }
 
         [Fact]
