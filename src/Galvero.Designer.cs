@@ -48,8 +48,8 @@ namespace JalneVik
             this.先頭末尾文字列付加ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.クリアToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonClear = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonEmphasis = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonClearFormat = new System.Windows.Forms.ToolStripButton();
             this.menuStrip1.SuspendLayout();
             this.toolStrip1.SuspendLayout();
@@ -196,22 +196,22 @@ namespace JalneVik
             // toolStrip1
             // 
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripButton1,
-            this.toolStripButton4,
+            this.toolStripButtonClear,
+            this.toolStripButtonEmphasis,
             this.toolStripButtonClearFormat});
             this.toolStrip1.Name = "toolStrip1";
             // 
-            // toolStripButton1
+            // toolStripButtonClear
             // 
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Text = "クリア";
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolStripButtonClear.Name = "toolStripButtonClear";
+            this.toolStripButtonClear.Text = "クリア";
+            this.toolStripButtonClear.Click += new System.EventHandler(this.toolStripButtonClear_Click);
             // 
-            // toolStripButton4
+            // toolStripButtonEmphasis
             // 
-            this.toolStripButton4.Name = "toolStripButton4";
-            this.toolStripButton4.Text = "強調";
-            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
+            this.toolStripButtonEmphasis.Name = "toolStripButtonEmphasis";
+            this.toolStripButtonEmphasis.Text = "強調";
+            this.toolStripButtonEmphasis.Click += new System.EventHandler(this.toolStripButtonEmphasis_Click);
             // 
             // toolStripButtonClearFormat
             // 
@@ -265,8 +265,8 @@ namespace JalneVik
         private ToolStripMenuItem ToolStripMenuItemSingle;
         private ToolStripMenuItem クリアToolStripMenuItem;
         private ToolStrip toolStrip1;
-        private ToolStripButton toolStripButton1;
-        private ToolStripButton toolStripButton4;
+        private ToolStripButton toolStripButtonClear;
+        private ToolStripButton toolStripButtonEmphasis;
         private ToolStripButton toolStripButtonClearFormat;
     }
 }

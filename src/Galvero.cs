@@ -361,7 +361,7 @@ namespace JalneVik
         }
 
 
-        private void toolStripButton4_Click(object sender, EventArgs e)
+        private void toolStripButtonEmphasis_Click(object sender, EventArgs e)
         {
             // Only the current selection is changed to bold red; the rest of the text is left as
             // it is.
@@ -374,7 +374,7 @@ namespace JalneVik
 
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void toolStripButtonClear_Click(object sender, EventArgs e)
         {
             richTextBox.Text = "";
         }
