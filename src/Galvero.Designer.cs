@@ -34,16 +34,16 @@ namespace JalneVik
             this.richTextBox = new System.Windows.Forms.RichTextBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.置換ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.abAbToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.abAbToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.snakeToCamelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.camelToSnakeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.複数置換ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.multiTypeConvertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.replaceSerialToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemSingle = new System.Windows.Forms.ToolStripMenuItem();
             this.ReplaceLineUpLowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.テンプレート生成ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.テンプレート生成ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.テンプレート生成ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.文字列生成ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.テンプレート生成マーカーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.テンプレート生成連続ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.テンプレート生成連番ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.先頭末尾文字列付加ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.クリアToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -71,7 +71,7 @@ namespace JalneVik
             this.menuStrip1.ImageScalingSize = new System.Drawing.Size(20, 20);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.置換ToolStripMenuItem,
-            this.テンプレート生成ToolStripMenuItem,
+            this.文字列生成ToolStripMenuItem,
             this.クリアToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -82,8 +82,8 @@ namespace JalneVik
             // 置換ToolStripMenuItem
             // 
             this.置換ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.abAbToolStripMenuItem,
-            this.abAbToolStripMenuItem1,
+            this.snakeToCamelToolStripMenuItem,
+            this.camelToSnakeToolStripMenuItem,
             this.複数置換ToolStripMenuItem,
             this.multiTypeConvertToolStripMenuItem,
             this.replaceSerialToolStripMenuItem,
@@ -93,19 +93,19 @@ namespace JalneVik
             this.置換ToolStripMenuItem.Size = new System.Drawing.Size(53, 24);
             this.置換ToolStripMenuItem.Text = "置換";
             // 
-            // abAbToolStripMenuItem
+            // snakeToCamelToolStripMenuItem
             // 
-            this.abAbToolStripMenuItem.Name = "abAbToolStripMenuItem";
-            this.abAbToolStripMenuItem.Size = new System.Drawing.Size(279, 26);
-            this.abAbToolStripMenuItem.Text = "_ab⇒Ab";
-            this.abAbToolStripMenuItem.Click += new System.EventHandler(this.abAbToolStripMenuItem_Click);
+            this.snakeToCamelToolStripMenuItem.Name = "snakeToCamelToolStripMenuItem";
+            this.snakeToCamelToolStripMenuItem.Size = new System.Drawing.Size(279, 26);
+            this.snakeToCamelToolStripMenuItem.Text = "_ab⇒Ab";
+            this.snakeToCamelToolStripMenuItem.Click += new System.EventHandler(this.snakeToCamelToolStripMenuItem_Click);
             // 
-            // abAbToolStripMenuItem1
+            // camelToSnakeToolStripMenuItem
             // 
-            this.abAbToolStripMenuItem1.Name = "abAbToolStripMenuItem1";
-            this.abAbToolStripMenuItem1.Size = new System.Drawing.Size(279, 26);
-            this.abAbToolStripMenuItem1.Text = "Ab⇒_ab";
-            this.abAbToolStripMenuItem1.Click += new System.EventHandler(this.abAbToolStripMenuItem1_Click);
+            this.camelToSnakeToolStripMenuItem.Name = "camelToSnakeToolStripMenuItem";
+            this.camelToSnakeToolStripMenuItem.Size = new System.Drawing.Size(279, 26);
+            this.camelToSnakeToolStripMenuItem.Text = "Ab⇒_ab";
+            this.camelToSnakeToolStripMenuItem.Click += new System.EventHandler(this.camelToSnakeToolStripMenuItem_Click);
             // 
             // 複数置換ToolStripMenuItem
             // 
@@ -142,33 +142,33 @@ namespace JalneVik
             this.ReplaceLineUpLowToolStripMenuItem.Text = "スネーク・キャメルフォーマット置換";
             this.ReplaceLineUpLowToolStripMenuItem.Click += new System.EventHandler(this.ReplaceLineUpLowToolStripMenuItem_Click);
             // 
-            // テンプレート生成ToolStripMenuItem
+            // 文字列生成ToolStripMenuItem
             // 
-            this.テンプレート生成ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.テンプレート生成ToolStripMenuItem2,
-            this.テンプレート生成ToolStripMenuItem1,
+            this.文字列生成ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.テンプレート生成マーカーToolStripMenuItem,
+            this.テンプレート生成連続ToolStripMenuItem,
             this.テンプレート生成連番ToolStripMenuItem,
             this.先頭末尾文字列付加ToolStripMenuItem});
-            this.テンプレート生成ToolStripMenuItem.Name = "テンプレート生成ToolStripMenuItem";
-            this.テンプレート生成ToolStripMenuItem.Size = new System.Drawing.Size(98, 24);
-            this.テンプレート生成ToolStripMenuItem.Text = "文字列生成";
+            this.文字列生成ToolStripMenuItem.Name = "文字列生成ToolStripMenuItem";
+            this.文字列生成ToolStripMenuItem.Size = new System.Drawing.Size(98, 24);
+            this.文字列生成ToolStripMenuItem.Text = "文字列生成";
             // 
-            // テンプレート生成ToolStripMenuItem2
+            // テンプレート生成マーカーToolStripMenuItem
             // 
-            this.テンプレート生成ToolStripMenuItem2.Name = "テンプレート生成ToolStripMenuItem2";
-            this.テンプレート生成ToolStripMenuItem2.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T)));
-            this.テンプレート生成ToolStripMenuItem2.Size = new System.Drawing.Size(336, 26);
-            this.テンプレート生成ToolStripMenuItem2.Text = "テンプレート生成（マーカー）";
-            this.テンプレート生成ToolStripMenuItem2.Click += new System.EventHandler(this.formReplaceVo_Click);
+            this.テンプレート生成マーカーToolStripMenuItem.Name = "テンプレート生成マーカーToolStripMenuItem";
+            this.テンプレート生成マーカーToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T)));
+            this.テンプレート生成マーカーToolStripMenuItem.Size = new System.Drawing.Size(336, 26);
+            this.テンプレート生成マーカーToolStripMenuItem.Text = "テンプレート生成（マーカー）";
+            this.テンプレート生成マーカーToolStripMenuItem.Click += new System.EventHandler(this.formReplaceVo_Click);
             // 
-            // テンプレート生成ToolStripMenuItem1
+            // テンプレート生成連続ToolStripMenuItem
             // 
-            this.テンプレート生成ToolStripMenuItem1.Name = "テンプレート生成ToolStripMenuItem1";
-            this.テンプレート生成ToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift)
+            this.テンプレート生成連続ToolStripMenuItem.Name = "テンプレート生成連続ToolStripMenuItem";
+            this.テンプレート生成連続ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift)
                         | System.Windows.Forms.Keys.T)));
-            this.テンプレート生成ToolStripMenuItem1.Size = new System.Drawing.Size(336, 26);
-            this.テンプレート生成ToolStripMenuItem1.Text = "テンプレート生成（連続）";
-            this.テンプレート生成ToolStripMenuItem1.Click += new System.EventHandler(this.formReplace_Click);
+            this.テンプレート生成連続ToolStripMenuItem.Size = new System.Drawing.Size(336, 26);
+            this.テンプレート生成連続ToolStripMenuItem.Text = "テンプレート生成（連続）";
+            this.テンプレート生成連続ToolStripMenuItem.Click += new System.EventHandler(this.formReplace_Click);
             // 
             // テンプレート生成連番ToolStripMenuItem
             // 
@@ -249,15 +249,15 @@ namespace JalneVik
         private System.Windows.Forms.RichTextBox richTextBox;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem 置換ToolStripMenuItem;
-        private ToolStripMenuItem abAbToolStripMenuItem;
-        private ToolStripMenuItem abAbToolStripMenuItem1;
+        private ToolStripMenuItem snakeToCamelToolStripMenuItem;
+        private ToolStripMenuItem camelToSnakeToolStripMenuItem;
         private ToolStripMenuItem 複数置換ToolStripMenuItem;
 
 
-        private ToolStripMenuItem テンプレート生成ToolStripMenuItem;
-        private ToolStripMenuItem テンプレート生成ToolStripMenuItem1;
+        private ToolStripMenuItem 文字列生成ToolStripMenuItem;
+        private ToolStripMenuItem テンプレート生成連続ToolStripMenuItem;
         private ToolStripMenuItem 先頭末尾文字列付加ToolStripMenuItem;
-        private ToolStripMenuItem テンプレート生成ToolStripMenuItem2;
+        private ToolStripMenuItem テンプレート生成マーカーToolStripMenuItem;
         private ToolStripMenuItem テンプレート生成連番ToolStripMenuItem;
         private ToolStripMenuItem multiTypeConvertToolStripMenuItem;
         private ToolStripMenuItem replaceSerialToolStripMenuItem;

@@ -338,7 +338,7 @@ namespace JalneVik
         //--------------------------------------------
         // メニューEvent共通
         //--------------------------------------------
-        private void abAbToolStripMenuItem_Click(object sender, EventArgs e)
+        private void snakeToCamelToolStripMenuItem_Click(object sender, EventArgs e)
         {
             for (int i = 0; alpaStrList.Length > i; i++)
             {
@@ -349,7 +349,7 @@ namespace JalneVik
             }
         }
 
-        private void abAbToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void camelToSnakeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             for (int i = 0; alpaStrList.Length > i; i++)
             {
