@@ -198,7 +198,7 @@ namespace JalneVik
 
             string cs = "";
             //スネークケースで記述されていた場合の処理
-            foreach (char c in replaceFrom.ToList()) {
+            foreach (char c in replaceFrom) {
                 if (c.Equals('_')) {
                     strList.Add(cs);
                     cs = "";
@@ -267,7 +267,7 @@ namespace JalneVik
 
                     // The underscore goes only between words. With makeType 3 and underscores on,
                     // "userName" becomes "USER_NAME".
-                    if (!isFirst & checUnderBar)
+                    if (!isFirst && checUnderBar)
                     {
                         s = "_" + s;
                     }
